@@ -186,10 +186,10 @@ namespace MaintenanceUtility
 		{
             bool netFramework35Exists = false;
 
-			// An empty machine name opens the local registry; OpenSubKey returns null when the NDP
+			// OpenBaseKey opens the local machine's registry; OpenSubKey returns null when the NDP
 			// key is missing, and GetSubKeyNames is then called on null.
-			using (RegistryKey ndpKey = RegistryKey.OpenRemoteBaseKey(
-			RegistryHive.LocalMachine, "").OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
+			using (RegistryKey ndpKey = RegistryKey.OpenBaseKey(
+			RegistryHive.LocalMachine, RegistryView.Default).OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
 			{
 				string[] ndpSubkeyNames = ndpKey.GetSubKeyNames();
 				

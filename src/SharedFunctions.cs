@@ -302,7 +302,8 @@ namespace MaintenanceUtility
             if (File.Exists(statusMonitorFullPath))
             {
                 Process p = new Process();
-                p.StartInfo.FileName = "\"" + statusMonitorFullPath + "\"";
+                // Passed without quotes: Mono does not find a quoted file name.
+                p.StartInfo.FileName = statusMonitorFullPath;
                 string sArgs;
                 // Embedded double quotes in the printer name are backslash-escaped so the name
                 // stays one argument. A null name is passed as an empty quoted string.
