@@ -31,6 +31,9 @@ namespace MaintenanceUtility
         private void TimerAppLoad_Tick(object sender, EventArgs e)
         {
             TimerAppLoad.Enabled = false;
+            // The time picker shows the hours as the checked 12-hour or 24-hour button says.
+            rad12HourTime_CheckedChanged(rad12HourTime, EventArgs.Empty);
+            rad24HourTime_CheckedChanged(rad24HourTime, EventArgs.Empty);
             RefreshCurrentPage(true);
         }
 

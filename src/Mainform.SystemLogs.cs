@@ -79,7 +79,15 @@ namespace MaintenanceUtility
                 "&body=" + Uri.EscapeDataString(sBody);
             try
             {
-                Process.Start(sMailTo);
+                try
+                {
+                    Process.Start(sMailTo);
+                }
+                catch (Win32Exception)
+                {
+                    // Mono on Linux hands a mailto: link to no program; xdg-email opens the mail client there.
+                    Process.Start(new ProcessStartInfo("xdg-email", "\"" + sMailTo + "\"") { UseShellExecute = false });
+                }
             }
             catch (Exception)
             {
