@@ -7,6 +7,10 @@ using System.Runtime.ExceptionServices;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
+
+// All tests share the one UI thread and the program's static state, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace MaintenanceUtility.Tests
 {
@@ -22,6 +26,7 @@ namespace MaintenanceUtility.Tests
 
         public static readonly List<string> Messages = new List<string>();
         public static Action<Form> OnDialog;
+        public static Action OnTick;
 
         /// <summary>
         /// Starts the UI thread on first use; its static fields are set only from there once it runs.
@@ -42,7 +47,10 @@ namespace MaintenanceUtility.Tests
                         watch.Tick += delegate { Watch(); };
                         watch.Start();
                         ready.Set();
-                        Application.Run();
+                        // Program.Main's own message loop ends this thread's loop too when its
+                        // window closes, so the loop is started again.
+                        while (true)
+                            Application.Run();
                     });
                     thread.SetApartmentState(ApartmentState.STA);
                     thread.IsBackground = true;
@@ -64,6 +72,7 @@ namespace MaintenanceUtility.Tests
             {
                 Messages.Clear();
                 OnDialog = null;
+                OnTick = null;
                 SimulatedPrinter.Reset();
                 try
                 {
@@ -74,6 +83,7 @@ namespace MaintenanceUtility.Tests
                     error = e;
                 }
                 OnDialog = null;
+                OnTick = null;
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                     form.Dispose();
                 GlobalData.chcQL800SDK.ClosePort();
@@ -84,6 +94,8 @@ namespace MaintenanceUtility.Tests
 
         private static void Watch()
         {
+            if (OnTick != null)
+                OnTick();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
             {
                 if (form.GetType().Name == "MessageBoxForm")
@@ -95,7 +107,10 @@ namespace MaintenanceUtility.Tests
                 else if (OnDialog != null && form.Visible && !s_seen.Contains(form) && !(form is Mainform) && !(form is PortSelect) && !(form is OperationProgress))
                 {
                     s_seen.Add(form);
-                    OnDialog(form);
+                    // Called after this tick, so that the timer goes on closing message boxes
+                    // while the handler waits in the dialog.
+                    Action<Form> handler = OnDialog;
+                    form.BeginInvoke((MethodInvoker)delegate { handler(form); });
                 }
             }
         }
