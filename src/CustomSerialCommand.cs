@@ -48,6 +48,7 @@ namespace MaintenanceUtility
         /// </summary>
         private void EndBackgroundWork()
         {
+            timerLaunchProgress.Enabled = false;
             btnSend.Enabled = true;
         }
 

@@ -75,7 +75,10 @@ namespace MaintenanceUtility
 
             if (BackgroundWorkerFunctions.frmOperationInProgress != null && BackgroundWorkerFunctions.frmOperationInProgress.IsDisposed == false)
             {
+                // Dispose as well: a window that was never shown stays open after Close, and
+                // CheckSuccess would show it again.
                 BackgroundWorkerFunctions.frmOperationInProgress.Close();
+                BackgroundWorkerFunctions.frmOperationInProgress.Dispose();
                 tabControl.Enabled = true;
                 btnRefresh.Enabled = true;
                 btnClose.Enabled = true;

@@ -13,7 +13,7 @@ namespace MaintenanceUtility
         /// <summary>
         /// The timer is stopped before the progress form is hidden, and RestoreProgressForm
         /// restarts it only after the form is shown again, so the two calls are meant to be used as
-        /// a pair.
+        /// a pair; before an error box the form is only hidden, since the caller then ends the work.
         /// </summary>
         private static void HideProgressForm(ref Timer timer)
         {
@@ -98,6 +98,7 @@ namespace MaintenanceUtility
                         frmNotIdle.Location = new System.Drawing.Point(frmCallingForm.Location.X + (frmCallingForm.Width / 2) - (frmNotIdle.Width / 2), frmCallingForm.Location.Y + (frmCallingForm.Height / 2) - (frmNotIdle.Height / 2));
                         frmNotIdle.StartPosition = FormStartPosition.Manual;
                         frmNotIdle.TopMost = true;
+                        HideProgressForm(ref timer);
                         frmNotIdle.Show();
 
                         Stopwatch swSendFileWatchDog = new Stopwatch();
@@ -129,6 +130,7 @@ namespace MaintenanceUtility
                         // The dialog is closed here whether the polling succeeded or timed out.
                         if ((frmNotIdle != null) && (!frmNotIdle.IsDisposed))
                             frmNotIdle.Close();
+                        RestoreProgressForm(ref timer);
 
                         if (GlobalData.iBackgroundWorkResult == 0x20020000u)
                             bStatusChecked = true;
@@ -155,6 +157,7 @@ namespace MaintenanceUtility
                         // description.
                         msg = sErrorMessage + "\n\n" + Strings.STR_ERROR_CODE + " " + GlobalData.iBackgroundWorkResult.ToString("X") + "\n\n" + msg;
 
+                        HideProgressForm(ref timer);
                         MessageBoxEx.Show(BackgroundWorkerFunctions.frmOperationInProgress, msg, Strings.STR_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
