@@ -185,9 +185,14 @@ namespace MaintenanceUtility.Tests
             {
                 Mainform frmMain = Ui.Start();
                 SimulatedPrinter.Set("Responding", "0");
+                bool bProgressOverError = false;
+                Ui.OnTick = () => bProgressOverError |= Application.OpenForms.OfType<OperationProgress>().Any(f => f.Visible);
+                // The error box stays up longer than the progress window's delay.
+                Ui.MessageMilliseconds = 1500;
 
                 Ui.Click(frmMain, "btnGetTime");
 
+                Assert.False(bProgressOverError);
                 Assert.Single(Ui.Messages);
                 Assert.StartsWith(Strings.STR_ERROR_UNQUERYABLE, Ui.Messages[0]);
                 Assert.Contains("20000001", Ui.Messages[0]);

@@ -27,6 +27,9 @@ namespace MaintenanceUtility.Tests
         public static readonly List<string> Messages = new List<string>();
         public static Action<Form> OnDialog;
         public static Action OnTick;
+        /// <summary>How long a message box stays up before it is closed.</summary>
+        public static int MessageMilliseconds;
+        private static readonly Dictionary<Form, DateTime> s_messagesShown = new Dictionary<Form, DateTime>();
 
         /// <summary>
         /// Starts the UI thread on first use; its static fields are set only from there once it runs.
@@ -73,6 +76,7 @@ namespace MaintenanceUtility.Tests
                 Messages.Clear();
                 OnDialog = null;
                 OnTick = null;
+                MessageMilliseconds = 0;
                 SimulatedPrinter.Reset();
                 try
                 {
@@ -100,6 +104,10 @@ namespace MaintenanceUtility.Tests
             {
                 if (form.GetType().Name == "MessageBoxForm")
                 {
+                    if (!s_messagesShown.ContainsKey(form))
+                        s_messagesShown[form] = DateTime.Now;
+                    if ((DateTime.Now - s_messagesShown[form]).TotalMilliseconds < MessageMilliseconds)
+                        continue;
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Messages.Add((string)text.GetValue(form));
                     form.Close();
