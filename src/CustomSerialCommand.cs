@@ -107,7 +107,7 @@ namespace MaintenanceUtility
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = Strings.STR_CUSTOM_SERIAL_COMMAND;
             this.Name = "CustomSerialCommand";
             this.ResumeLayout(false);

@@ -22,20 +22,20 @@ namespace QL800SDK
 
     public class QL800Printer
     {
-        public const uint SUCCESS = 0x20020000u;
-        public const uint NOT_QUERYABLE = 0x20000001u;
-        public const uint PORT_NOT_OPEN = 0x20000002u;
-        public const uint ALREADY_DEPRIMED = 0x20020008u;
-        public const uint UNKNOWN_PRINTER = 0x20021001u;
-        public const uint INVALID_VALUE = 0x20021002u;
-        public const uint INVALID_FILE = 0x20021003u;
-        public const uint SETTINGS_LOCKED = 0x20021004u;
-        public const uint LATCH_OPEN = 0x20021005u;
-        public const uint INK_LOW = 0x20021006u;
-        public const uint TIMEOUT = 0x20021007u;
-        public const uint UNKNOWN_COMMAND = 0x20021008u;
-        public const uint NOT_IDLE = 0x20023003u;
-        public const uint RECEIVING_FILE = 0x20023004u;
+        private const uint SUCCESS = 0x20020000u;
+        private const uint NOT_QUERYABLE = 0x20000001u;
+        private const uint PORT_NOT_OPEN = 0x20000002u;
+        private const uint ALREADY_DEPRIMED = 0x20020008u;
+        private const uint UNKNOWN_PRINTER = 0x20021001u;
+        private const uint INVALID_VALUE = 0x20021002u;
+        private const uint INVALID_FILE = 0x20021003u;
+        private const uint SETTINGS_LOCKED = 0x20021004u;
+        private const uint LATCH_OPEN = 0x20021005u;
+        private const uint INK_LOW = 0x20021006u;
+        private const uint TIMEOUT = 0x20021007u;
+        private const uint UNKNOWN_COMMAND = 0x20021008u;
+        private const uint NOT_IDLE = 0x20023003u;
+        private const uint RECEIVING_FILE = 0x20023004u;
 
         private static readonly Dictionary<uint, string> s_errorDescriptions = new Dictionary<uint, string>
         {
@@ -71,7 +71,7 @@ namespace QL800SDK
         /// <summary>
         /// The file that holds the simulated printer's state.
         /// </summary>
-        public static string StateFile
+        private static string StateFile
         {
             get
             {
@@ -391,6 +391,8 @@ namespace QL800SDK
                 }
                 if (state.GetInt("MaintenanceCartridgeLife", -1) >= 0)
                     state.SetInt("MaintenanceCartridgeLife", Math.Max(0, state.GetInt("MaintenanceCartridgeLife", 0) - iUse));
+                // A cleaning takes the printer a while: one second a percent of ink used.
+                Thread.Sleep(iUse * 1000);
                 string sCount = eLevel == CleaningLevel.Heavy ? "HeavyCleanings" : "LightCleanings";
                 state.SetInt(sCount, state.GetInt(sCount, 0) + 1);
                 return SUCCESS;
