@@ -61,7 +61,7 @@ namespace MaintenanceUtility
         /// </summary>
         private void btnAutoMaintenanceSaveToPrinter_Click(object sender, EventArgs e)
         {
-            RunPrinterCommands(Strings.STR_SENDINGDATA, Strings.STR_ERROR_MAINTENANCE, null, BackgroundWorkerFunctions.bw_SetAutoMaintenanceSettings);
+            RunPrinterCommands(Strings.STR_SENDINGDATA, Strings.STR_ERROR_SET, null, BackgroundWorkerFunctions.bw_SetAutoMaintenanceSettings);
         }
 
         // Each control keeps its value in the settings that Save sends; the mid-job and idle

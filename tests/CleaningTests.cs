@@ -60,7 +60,7 @@ namespace MaintenanceUtility.Tests
                 udMidJob.Value = 12;
                 Ui.Click(frmMain, "btnAutoMaintenanceSaveToPrinter");
                 Assert.Single(Ui.Messages);
-                Assert.StartsWith(Strings.STR_ERROR_MAINTENANCE, Ui.Messages[0]);
+                Assert.StartsWith(Strings.STR_ERROR_SET, Ui.Messages[0]);
                 Assert.Equal("1", SimulatedPrinter.Get("AutoMaintenanceStartup"));
 
                 Ui.SelectTab(frmMain, "tabAdvanced");
