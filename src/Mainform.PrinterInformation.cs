@@ -85,12 +85,17 @@ namespace MaintenanceUtility
             dtpTime.Value = dtNow;
         }
 
+        /// <summary>
+        /// The 12-hour and 24-hour buttons set the time picker's format. Mono neither redraws the
+        /// picker nor rebuilds its fields when the format changes, so the picker is invalidated.
+        /// </summary>
         private void rad12HourTime_CheckedChanged(object sender, EventArgs e)
         {
             if (rad12HourTime.Checked)
             {
                 dtpTime.Format = DateTimePickerFormat.Custom;
                 dtpTime.CustomFormat = "hh:mm:ss tt";
+                dtpTime.Invalidate();
             }
         }
 
@@ -100,6 +105,7 @@ namespace MaintenanceUtility
             {
                 dtpTime.Format = DateTimePickerFormat.Custom;
                 dtpTime.CustomFormat = "HH:mm:ss";
+                dtpTime.Invalidate();
             }
         }
 

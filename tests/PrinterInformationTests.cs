@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using QLSControls;
 using Xunit;
@@ -44,12 +45,23 @@ namespace MaintenanceUtility.Tests
         {
             Ui.Run(() =>
             {
+                SimulatedPrinter.Set("Clock", "2026-01-01 14:30:00");
+                SimulatedPrinter.Set("ClockSetAt", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                 Mainform frmMain = Ui.Start();
                 DateTimePicker dtpDate = Ui.Get<DateTimePicker>(frmMain, "dtpDate");
                 DateTimePicker dtpTime = Ui.Get<DateTimePicker>(frmMain, "dtpTime");
                 Assert.Equal("hh:mm:ss tt", dtpTime.CustomFormat);
                 Ui.Get<RadioButton>(frmMain, "rad24HourTime").Checked = true;
                 Assert.Equal("HH:mm:ss", dtpTime.CustomFormat);
+
+                // The user clicks the hour of the picker in its new format and types 09.
+                Ui.Pump(() => false, 300);
+                MethodInfo onMouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+                onMouseDown.Invoke(dtpTime, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 8, dtpTime.Height / 2, 0) });
+                foreach (char cDigit in "09")
+                    onKeyPress.Invoke(dtpTime, new object[] { new KeyPressEventArgs(cDigit) });
+                Assert.Equal(9, dtpTime.Value.Hour);
 
                 dtpDate.Value = new DateTime(2027, 3, 4);
                 dtpTime.Value = new DateTime(2000, 1, 1, 15, 16, 17);
