@@ -56,8 +56,9 @@ namespace MaintenanceUtility
                 GlobalData.uiTransportFanSpeed = 50u;
             }
             // Setting requires idle mode, while reading only requires the printer to be queryable.
+            // Once a busy printer turns idle, CheckSuccess checks idle mode again and goes on.
             BackgroundWorkerFunctions.CreateAndRunWorker(new DoWorkEventHandler(BackgroundWorkerFunctions.bw_VerifyIdleMode), null);
-            if (SharedFunctions.CheckSuccess(this, GlobalData.iBackgroundWorkResult, Strings.STR_ERROR_STATUS, ref timerLaunchProgress, new SharedFunctions.EndBackgroundWork(EndBackgroundWork), false, 1))
+            if (SharedFunctions.CheckSuccess(this, GlobalData.iBackgroundWorkResult, Strings.STR_ERROR_STATUS, ref timerLaunchProgress, new SharedFunctions.EndBackgroundWork(EndBackgroundWork), true, 1))
             {
                 BackgroundWorkerFunctions.CreateAndRunWorker(new DoWorkEventHandler(BackgroundWorkerFunctions.bw_SetTransportFanSpeed), null);
                 SharedFunctions.CheckSuccess(this, GlobalData.iBackgroundWorkResult, Strings.STR_ERROR_SET, ref timerLaunchProgress, new SharedFunctions.EndBackgroundWork(EndBackgroundWork), true, 1);

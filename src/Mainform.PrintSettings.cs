@@ -82,7 +82,8 @@ namespace MaintenanceUtility
         }
 
         /// <summary>
-        /// The cut stop position is shown in millimetres and kept by the printer in tenths of a millimetre.
+        /// The cut stop position is shown in millimetres and kept by the printer in tenths of a millimetre;
+        /// halves are rounded away from zero, as the box shows them.
         /// </summary>
         private void btnGetCutStop_Click(object sender, EventArgs e)
         {
@@ -92,7 +93,7 @@ namespace MaintenanceUtility
 
         private void btnSetCutStop_Click(object sender, EventArgs e)
         {
-            GlobalData.iCutStopPosition = (int)Math.Round(udCutStopPosition.Value * 10m);
+            GlobalData.iCutStopPosition = (int)Math.Round(udCutStopPosition.Value * 10m, MidpointRounding.AwayFromZero);
             RunPrinterCommands(Strings.STR_SENDINGDATA, Strings.STR_ERROR_CUTSTOP, null, BackgroundWorkerFunctions.bw_SetCutStopPosition);
         }
 

@@ -54,13 +54,14 @@ namespace MaintenanceUtility.Tests
                 Mainform frmMain = StartOnPrintSettings();
                 NumericUpDown udCutStop = Ui.Get<NumericUpDown>(frmMain, "udCutStopPosition");
 
-                udCutStop.Value = -1.5m;
+                // The box shows one decimal, rounding halves away from zero: -2.45 shows as -2.5.
+                udCutStop.Value = -2.45m;
                 Ui.Click(frmMain, "btnSetCutStop");
-                Assert.Equal("-15", SimulatedPrinter.Get("CutStopPosition"));
+                Assert.Equal("-25", SimulatedPrinter.Get("CutStopPosition"));
 
                 udCutStop.Value = 0;
                 Ui.Click(frmMain, "btnGetCutStop");
-                Assert.Equal(-1.5m, udCutStop.Value);
+                Assert.Equal(-2.5m, udCutStop.Value);
             });
         }
 
@@ -78,6 +79,9 @@ namespace MaintenanceUtility.Tests
                 cbUnwind.SelectedIndex = 1;
                 Ui.Click(frmMain, "btnSetExternalUnwindMode");
                 cbFan.SelectedIndex = 0;
+                // A busy printer gets the fan's setting once it turns idle.
+                SimulatedPrinter.Set("Status", "busy");
+                Ui.OnDialog = form => SimulatedPrinter.Set("Status", "idle");
                 Ui.Click(frmMain, "btnSetTransportFanSpeed");
                 Assert.Equal("1", SimulatedPrinter.Get("ExternalUnwindMode"));
                 Assert.Equal("0", SimulatedPrinter.Get("TransportFanSpeed"));
