@@ -83,8 +83,9 @@ namespace MaintenanceUtility
         private void btnCreateCustomSerialCommand_Click(object sender, EventArgs e)
         {
             CustomSerialCommand newForm = new CustomSerialCommand();
-            // The window is modal, so this handler waits until it is closed.
+            // The window is modal, so this handler waits until it is closed, then releases it.
             newForm.ShowDialog();
+            newForm.Dispose();
         }
         #endregion
 

@@ -187,9 +187,10 @@ namespace MaintenanceUtility
             bool netFramework35Exists = false;
 
 			// OpenBaseKey opens the local machine's registry; OpenSubKey returns null when the NDP
-			// key is missing, and GetSubKeyNames is then called on null.
-			using (RegistryKey ndpKey = RegistryKey.OpenBaseKey(
-			RegistryHive.LocalMachine, RegistryView.Default).OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
+			// key is missing, and GetSubKeyNames is then called on null. Both keys are released
+			// at the end.
+			using (RegistryKey baseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default))
+			using (RegistryKey ndpKey = baseKey.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
 			{
 				string[] ndpSubkeyNames = ndpKey.GetSubKeyNames();
 				
@@ -209,6 +210,7 @@ namespace MaintenanceUtility
                         // The cast assumes Version is stored as a string, and throws if it has
                         // another registry type.
                         string version = (string)currKey.GetValue("Version", "");
+                        currKey.Close();
 
                         if (install == "")
 						{

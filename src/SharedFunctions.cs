@@ -235,9 +235,9 @@ namespace MaintenanceUtility
                 {
                     sName = printer["PortName"].ToString().Trim();
 
-                    // PortName is set only when the port name matches the printer name, ignoring
-                    // case. In every other case the printer object is left unchanged.
-                    if (String.Compare(prPassedInPrinter.Name, sName, true) == 0)
+                    // PortName is set from the printer whose name matches, ignoring case. When
+                    // no printer matches, the printer object is left unchanged.
+                    if (String.Compare(prPassedInPrinter.Name, printer["DeviceID"].ToString(), true) == 0)
                     {
                         prPassedInPrinter.PortName = sName;
                         break;
