@@ -58,7 +58,10 @@ namespace MaintenanceUtility.Tests
                     thread.SetApartmentState(ApartmentState.STA);
                     thread.IsBackground = true;
                     thread.Start();
-                    ready.WaitOne();
+                    // The thread ends at once when it cannot open the display.
+                    while (!ready.WaitOne(100))
+                        if (!thread.IsAlive)
+                            throw new InvalidOperationException("The UI thread could not start; see DISPLAY.");
                     s_marshal = marshal;
                 }
                 return s_marshal;
