@@ -6,7 +6,7 @@ namespace MaintenanceUtility
 {
     public partial class Mainform : Form
     {
-        #region clickpublic
+        #region Click handlers
         #region TransportFan
         /// <summary>
         /// Handles button click event.

@@ -117,7 +117,7 @@ namespace MaintenanceUtility
             StartProcedure(MaintenanceProcedure.PRINTER_MOVING_BEFORE);
         }
 
-        private void btnbtnAfterMoving_Click(object sender, EventArgs e)
+        private void btnAfterMoving_Click(object sender, EventArgs e)
         {
             StartProcedure(MaintenanceProcedure.PRINTER_MOVING_AFTER);
         }

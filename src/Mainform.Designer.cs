@@ -1280,7 +1280,7 @@ namespace MaintenanceUtility
             this.btnAfterMoving.Font = null;
             this.btnAfterMoving.Name = "btnAfterMoving";
             this.btnAfterMoving.UseVisualStyleBackColor = true;
-            this.btnAfterMoving.Click += new System.EventHandler(this.btnbtnAfterMoving_Click);
+            this.btnAfterMoving.Click += new System.EventHandler(this.btnAfterMoving_Click);
             // 
             // lblPrepareToMoveDescription
             // 

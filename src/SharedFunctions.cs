@@ -39,7 +39,7 @@ namespace MaintenanceUtility
             if (uiErrorResponse != 0x20020000u)
             {
                 // Copy these locally in case of a retry
-                DoWorkEventHandler iLastThreadFunction = BackgroundWorkerFunctions.hLastThreadFunction;
+                DoWorkEventHandler hLastThreadFunction = BackgroundWorkerFunctions.hLastThreadFunction;
                 // These are read before any retry because CreateAndRunWorker below starts a new
                 // worker from them.
                 Object oLastArg = BackgroundWorkerFunctions.oLastArg;
@@ -144,7 +144,7 @@ namespace MaintenanceUtility
                     if ((bStatusChecked) && (bRetryOriginalMethod))
                     {
                         // Retry
-                        BackgroundWorkerFunctions.CreateAndRunWorker(iLastThreadFunction, oLastArg);
+                        BackgroundWorkerFunctions.CreateAndRunWorker(hLastThreadFunction, oLastArg);
                         break;
                     }
                     else
@@ -367,8 +367,8 @@ namespace MaintenanceUtility
                 // which rounds to 1, and 12 mm is about 0.47 inches, which rounds to 0.
                 if (dMeasure > 0)
                 {
-                    double iMeasure = dMeasure / 25.4;
-                    return (int)Math.Round(iMeasure);
+                    double dInches = dMeasure / 25.4;
+                    return (int)Math.Round(dInches);
                 }
                 else
                     return 0;
