@@ -229,7 +229,7 @@ namespace MaintenanceUtility
             lblVersion.Text = string.Format("v{0}", Session.sMaintenanceVersion);
 
             // Append the printer name to the title
-            this.Text = String.Format("{0} - {1}", Text.ToString(), Session.printer.Name);
+            this.Text = String.Format("{0} - {1}", Text, Session.printer.Name);
 
             // Start a timer to refresh the current page
             TimerAppLoad.Interval = 10;

@@ -426,7 +426,6 @@ namespace MaintenanceUtility
         /// </summary>
         private bool ActionsToCompleteBeforeNext()
         {
-            bool bRet = true;
             // Next is disabled while the page's commands run so a second click cannot start them
             // twice. It is set back to enabled only when the switch runs to the end.
             btnNext.Enabled = false;
@@ -463,7 +462,7 @@ namespace MaintenanceUtility
                         // tabReplacePrinthead.
                         if (this.MaintenanceWizardTabControl.SelectedTab == this.tabPrintheadDeprime)
                         {
-                            BackgroundWorkerFunctions.CreateAndRunWorker(BackgroundWorkerFunctions.bw_MakeSurePrintHeadLatchIsClosed, (bool?)true);
+                            BackgroundWorkerFunctions.CreateAndRunWorker(BackgroundWorkerFunctions.bw_MakeSurePrintHeadLatchIsClosed, true);
                             if (SharedFunctions.CheckSuccess(this, GlobalData.iBackgroundWorkResult, Strings.STR_ERROR_CHECKLATCH, ref this.timerLaunchProgress,
                                 new SharedFunctions.EndBackgroundWork(this.EndBackgroundWork),
                                 true, 4) == false)
@@ -506,7 +505,7 @@ namespace MaintenanceUtility
                             BeginBackgroundWork(Strings.STR_OPERATIONINPROGRESS, Strings.STR_PR_VERIFY_PRINTHEAD + " " + Strings.STR_PR_FEWMINUTES, false, DELAY.NORMAL);
                             // The new head must be latched closed before positional calibration is
                             // reported as done.
-                            BackgroundWorkerFunctions.CreateAndRunWorker(BackgroundWorkerFunctions.bw_MakeSurePrintHeadLatchIsClosed, (bool?)true);
+                            BackgroundWorkerFunctions.CreateAndRunWorker(BackgroundWorkerFunctions.bw_MakeSurePrintHeadLatchIsClosed, true);
                             if (SharedFunctions.CheckSuccess(this, GlobalData.iBackgroundWorkResult, Strings.STR_ERROR_CHECKLATCH, ref this.timerLaunchProgress,
                                 new SharedFunctions.EndBackgroundWork(this.EndBackgroundWork),
                                 true, 4) == false)
@@ -690,7 +689,7 @@ namespace MaintenanceUtility
                             {
                                 //Verified print head latched prior to removing it.
                                 BeginBackgroundWork(Strings.STR_OPERATIONINPROGRESS, Strings.STR_PR_PLEASEWAIT + " " + Strings.STR_PR_FEWMINUTES, false, DELAY.NORMAL);
-                                BackgroundWorkerFunctions.CreateAndRunWorker(BackgroundWorkerFunctions.bw_MakeSurePrintHeadLatchIsClosed, (bool?)true);
+                                BackgroundWorkerFunctions.CreateAndRunWorker(BackgroundWorkerFunctions.bw_MakeSurePrintHeadLatchIsClosed, true);
                                 if (SharedFunctions.CheckSuccess(this, GlobalData.iBackgroundWorkResult, Strings.STR_ERROR_PREDRAIN, ref this.timerLaunchProgress,
                                     new SharedFunctions.EndBackgroundWork(this.EndBackgroundWork),
                                     true, 4) == false)
@@ -725,8 +724,8 @@ namespace MaintenanceUtility
                                 // ignores case, so " OPEN " or "Error" match. Only "open" or
                                 // "error" leads to the latch check. Any other status skips it and
                                 // the page advances.
-                                if (String.Compare(GlobalData.sPrintHeadStatus.ToString().Trim().ToLower(), "open", true) == 0 ||
-                                    String.Compare(GlobalData.sPrintHeadStatus.ToString().Trim().ToLower(), "error", true) == 0)
+                                if (String.Compare(GlobalData.sPrintHeadStatus.Trim().ToLower(), "open", true) == 0 ||
+                                    String.Compare(GlobalData.sPrintHeadStatus.Trim().ToLower(), "error", true) == 0)
                                 {
                                     BackgroundWorkerFunctions.CreateAndRunWorker(BackgroundWorkerFunctions.bw_GetLatchStatus, null);
                                     if (SharedFunctions.CheckSuccess(this, GlobalData.iBackgroundWorkResult, Strings.STR_ERROR_CHECKLATCH, ref this.timerLaunchProgress,
@@ -787,7 +786,7 @@ namespace MaintenanceUtility
                             this.MaintenanceWizardTabControl.SelectedTab == this.tabMaintenaceWelcome)
                         {
                             //Verify print head latch closed.
-                            BackgroundWorkerFunctions.CreateAndRunWorker(BackgroundWorkerFunctions.bw_MakeSurePrintHeadLatchIsClosed, (bool?)true);
+                            BackgroundWorkerFunctions.CreateAndRunWorker(BackgroundWorkerFunctions.bw_MakeSurePrintHeadLatchIsClosed, true);
                             if (SharedFunctions.CheckSuccess(this, GlobalData.iBackgroundWorkResult, Strings.STR_ERROR_CHECKLATCH, ref this.timerLaunchProgress,
                                 new SharedFunctions.EndBackgroundWork(this.EndBackgroundWork),
                                 true, 4) == false)
@@ -861,8 +860,8 @@ namespace MaintenanceUtility
                 }
             }
             btnNext.Enabled = true;
-            // The value is true here, because every failing branch above returns false directly.
-            return bRet;
+            // Every failing branch above returns false directly.
+            return true;
         }
 
         private void lblReplacePrintheadSteps_Click(object sender, EventArgs e)
