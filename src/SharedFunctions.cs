@@ -299,8 +299,8 @@ namespace MaintenanceUtility
 
         public static void LaunchStatusMonitor(IWin32Window owner)
         {
-            string waveLinkWorkingFolder = AppDomain.CurrentDomain.BaseDirectory.ToString();
-            string statusMonitorFullPath = System.IO.Path.Combine(waveLinkWorkingFolder, "StatusMonitor.exe");
+            string workingFolder = AppDomain.CurrentDomain.BaseDirectory;
+            string statusMonitorFullPath = System.IO.Path.Combine(workingFolder, "StatusMonitor.exe");
 
             if (File.Exists(statusMonitorFullPath))
             {
